@@ -11,40 +11,47 @@ namespace CalculatorApp.Tests
             return form.Controls.Find(name, true)[0];
         }
 
-        private static string Add(string num1, string num2)
+        private static void Click(Form form, string name)
         {
-            using (MainForm form = new MainForm())
-            {
-                form.Show();
-                Find(form, "num1TextBox").Text = num1;
-                Find(form, "num2TextBox").Text = num2;
-                ((Button)Find(form, "addButton_Click")).PerformClick();
-                return Find(form, "resultLabel").Text;
-            }
+            ((Button)Find(form, name)).PerformClick();
+        }
+
+        private static MainForm ShownWith(string num1, string num2)
+        {
+            MainForm form = new MainForm();
+            form.Show();
+            Find(form, "num1TextBox").Text = num1;
+            Find(form, "num2TextBox").Text = num2;
+            return form;
         }
 
         [Fact]
         public void AddShowsTheSum()
         {
-            Assert.Equal("6.5", Add("2.5", "4"));
+            using (MainForm form = ShownWith("2.5", "4"))
+            {
+                Click(form, "addButton_Click");
+                Assert.Equal("6.5", Find(form, "resultLabel").Text);
+            }
         }
 
         [Fact]
         public void AddWithAnEmptyFieldShowsInvalidInput()
         {
-            Assert.Equal("Invalid input", Add("2.5", ""));
+            using (MainForm form = ShownWith("2.5", ""))
+            {
+                Click(form, "addButton_Click");
+                Assert.Equal("Invalid input", Find(form, "resultLabel").Text);
+            }
         }
 
         [Fact]
         public void ClearEmptiesTheFieldsAndTheResult()
         {
-            using (MainForm form = new MainForm())
+            using (MainForm form = ShownWith("2.5", "4"))
             {
-                form.Show();
-                Find(form, "num1TextBox").Text = "2.5";
-                Find(form, "num2TextBox").Text = "4";
-                ((Button)Find(form, "addButton_Click")).PerformClick();
-                ((Button)Find(form, "clearButton_Click")).PerformClick();
+                Click(form, "addButton_Click");
+                Click(form, "clearButton_Click");
                 Assert.Equal("", Find(form, "num1TextBox").Text);
                 Assert.Equal("", Find(form, "num2TextBox").Text);
                 Assert.Equal("", Find(form, "resultLabel").Text);
