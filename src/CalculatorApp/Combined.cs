@@ -7,10 +7,10 @@ namespace CalculatorApp
 {
     public class MainForm : Form
     {
-        private Label Namer;
-        private Button closeButton_Clear;
-        private Button clearButton_Click;
-        private Button addButton_Click;
+        private Label nameLabel;
+        private Button closeButton;
+        private Button clearButton;
+        private Button addButton;
         private Label resultLabel;
         private TextBox num2TextBox;
         private TextBox num1TextBox;
@@ -38,10 +38,10 @@ namespace CalculatorApp
             this.num1TextBox = new TextBox();
             this.num2TextBox = new TextBox();
             this.resultLabel = new Label();
-            this.addButton_Click = new Button();
-            this.clearButton_Click = new Button();
-            this.closeButton_Clear = new Button();
-            this.Namer = new Label();
+            this.addButton = new Button();
+            this.clearButton = new Button();
+            this.closeButton = new Button();
+            this.nameLabel = new Label();
             this.SuspendLayout();
             // 
             // num1TextBox
@@ -82,59 +82,59 @@ namespace CalculatorApp
             this.resultLabel.TextAlign = ContentAlignment.TopCenter;
             this.resultLabel.Click += new EventHandler(this.ResultLabelClick);
             // 
-            // addButton_Click
+            // addButton
             // 
-            this.addButton_Click.BackColor = Color.OrangeRed;
-            this.addButton_Click.BackgroundImage = (Image)resources.GetObject("addButton_Click.BackgroundImage");
-            this.addButton_Click.FlatAppearance.BorderColor = Color.White;
-            this.addButton_Click.Font = new Font("Jokerman", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            this.addButton_Click.Image = (Image)resources.GetObject("addButton_Click.Image");
-            this.addButton_Click.Location = new Point(458, 338);
-            this.addButton_Click.Name = "addButton_Click";
-            this.addButton_Click.Size = new Size(91, 46);
-            this.addButton_Click.TabIndex = 3;
-            this.addButton_Click.Text = "Add";
-            this.addButton_Click.UseVisualStyleBackColor = false;
-            this.addButton_Click.Click += new EventHandler(this.AddButton_ClickClick);
+            this.addButton.BackColor = Color.OrangeRed;
+            this.addButton.BackgroundImage = (Image)resources.GetObject("addButton_Click.BackgroundImage");
+            this.addButton.FlatAppearance.BorderColor = Color.White;
+            this.addButton.Font = new Font("Jokerman", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.addButton.Image = (Image)resources.GetObject("addButton_Click.Image");
+            this.addButton.Location = new Point(458, 338);
+            this.addButton.Name = "addButton";
+            this.addButton.Size = new Size(91, 46);
+            this.addButton.TabIndex = 3;
+            this.addButton.Text = "Add";
+            this.addButton.UseVisualStyleBackColor = false;
+            this.addButton.Click += new EventHandler(this.AddButtonClick);
             // 
-            // clearButton_Click
+            // clearButton
             // 
-            this.clearButton_Click.BackColor = Color.OrangeRed;
-            this.clearButton_Click.BackgroundImage = (Image)resources.GetObject("clearButton_Click.BackgroundImage");
-            this.clearButton_Click.Font = new Font("Jokerman", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            this.clearButton_Click.Image = (Image)resources.GetObject("clearButton_Click.Image");
-            this.clearButton_Click.Location = new Point(458, 390);
-            this.clearButton_Click.Name = "clearButton_Click";
-            this.clearButton_Click.Size = new Size(91, 46);
-            this.clearButton_Click.TabIndex = 4;
-            this.clearButton_Click.Text = "Clear";
-            this.clearButton_Click.UseVisualStyleBackColor = false;
-            this.clearButton_Click.Click += new EventHandler(this.ClearButton_ClickClick);
+            this.clearButton.BackColor = Color.OrangeRed;
+            this.clearButton.BackgroundImage = (Image)resources.GetObject("clearButton_Click.BackgroundImage");
+            this.clearButton.Font = new Font("Jokerman", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.clearButton.Image = (Image)resources.GetObject("clearButton_Click.Image");
+            this.clearButton.Location = new Point(458, 390);
+            this.clearButton.Name = "clearButton";
+            this.clearButton.Size = new Size(91, 46);
+            this.clearButton.TabIndex = 4;
+            this.clearButton.Text = "Clear";
+            this.clearButton.UseVisualStyleBackColor = false;
+            this.clearButton.Click += new EventHandler(this.ClearButtonClick);
             // 
-            // closeButton_Clear
+            // closeButton
             // 
-            this.closeButton_Clear.BackColor = Color.OrangeRed;
-            this.closeButton_Clear.BackgroundImage = (Image)resources.GetObject("closeButton_Clear.BackgroundImage");
-            this.closeButton_Clear.Font = new Font("Jokerman", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            this.closeButton_Clear.Image = (Image)resources.GetObject("closeButton_Clear.Image");
-            this.closeButton_Clear.Location = new Point(458, 442);
-            this.closeButton_Clear.Name = "closeButton_Clear";
-            this.closeButton_Clear.Size = new Size(91, 46);
-            this.closeButton_Clear.TabIndex = 5;
-            this.closeButton_Clear.Text = "Close";
-            this.closeButton_Clear.UseVisualStyleBackColor = false;
-            this.closeButton_Clear.Click += new EventHandler(this.CloseButton_ClearClick);
+            this.closeButton.BackColor = Color.OrangeRed;
+            this.closeButton.BackgroundImage = (Image)resources.GetObject("closeButton_Clear.BackgroundImage");
+            this.closeButton.Font = new Font("Jokerman", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.closeButton.Image = (Image)resources.GetObject("closeButton_Clear.Image");
+            this.closeButton.Location = new Point(458, 442);
+            this.closeButton.Name = "closeButton";
+            this.closeButton.Size = new Size(91, 46);
+            this.closeButton.TabIndex = 5;
+            this.closeButton.Text = "Close";
+            this.closeButton.UseVisualStyleBackColor = false;
+            this.closeButton.Click += new EventHandler(this.CloseButtonClick);
             // 
-            // Namer
+            // nameLabel
             // 
-            this.Namer.BackColor = Color.Transparent;
-            this.Namer.Font = new Font("Jokerman", 15.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            this.Namer.Location = new Point(397, 517);
-            this.Namer.Name = "Namer";
-            this.Namer.Size = new Size(213, 48);
-            this.Namer.TabIndex = 6;
-            this.Namer.Text = "Alex Sample";
-            this.Namer.TextAlign = ContentAlignment.TopCenter;
+            this.nameLabel.BackColor = Color.Transparent;
+            this.nameLabel.Font = new Font("Jokerman", 15.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.nameLabel.Location = new Point(397, 517);
+            this.nameLabel.Name = "nameLabel";
+            this.nameLabel.Size = new Size(213, 48);
+            this.nameLabel.TabIndex = 6;
+            this.nameLabel.Text = "Alex Sample";
+            this.nameLabel.TextAlign = ContentAlignment.TopCenter;
             // 
             // MainForm
             // 
@@ -143,10 +143,10 @@ namespace CalculatorApp
             this.BackgroundImage = (Image)resources.GetObject("$this.BackgroundImage");
             this.BackgroundImageLayout = ImageLayout.None;
             this.ClientSize = new Size(994, 562);
-            this.Controls.Add(this.Namer);
-            this.Controls.Add(this.closeButton_Clear);
-            this.Controls.Add(this.clearButton_Click);
-            this.Controls.Add(this.addButton_Click);
+            this.Controls.Add(this.nameLabel);
+            this.Controls.Add(this.closeButton);
+            this.Controls.Add(this.clearButton);
+            this.Controls.Add(this.addButton);
             this.Controls.Add(this.resultLabel);
             this.Controls.Add(this.num2TextBox);
             this.Controls.Add(this.num1TextBox);
@@ -157,7 +157,7 @@ namespace CalculatorApp
             this.PerformLayout();
         }
 
-        private void AddButton_ClickClick(object sender, EventArgs e)
+        private void AddButtonClick(object sender, EventArgs e)
         {
             // Both fields must parse under the current culture; empty text fails and shows the
             // notice. Trailing newlines typed into the multiline boxes count as whitespace and
@@ -174,14 +174,14 @@ namespace CalculatorApp
             }
         }
 
-        private void ClearButton_ClickClick(object sender, EventArgs e)
+        private void ClearButtonClick(object sender, EventArgs e)
         {
             num1TextBox.Clear();
             num2TextBox.Clear();
             resultLabel.Text = "";
         }
 
-        private void CloseButton_ClearClick(object sender, EventArgs e)
+        private void CloseButtonClick(object sender, EventArgs e)
         {
             Close();
             Environment.Exit(0);

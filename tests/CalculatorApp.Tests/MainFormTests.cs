@@ -30,7 +30,7 @@ namespace CalculatorApp.Tests
         {
             using (MainForm form = ShownWith("2.5", "4"))
             {
-                Click(form, "addButton_Click");
+                Click(form, "addButton");
                 Assert.Equal("6.5", Find(form, "resultLabel").Text);
             }
         }
@@ -40,7 +40,7 @@ namespace CalculatorApp.Tests
         {
             using (MainForm form = ShownWith("2.5", ""))
             {
-                Click(form, "addButton_Click");
+                Click(form, "addButton");
                 Assert.Equal("Invalid input", Find(form, "resultLabel").Text);
             }
         }
@@ -50,8 +50,8 @@ namespace CalculatorApp.Tests
         {
             using (MainForm form = ShownWith("2.5", "4"))
             {
-                Click(form, "addButton_Click");
-                Click(form, "clearButton_Click");
+                Click(form, "addButton");
+                Click(form, "clearButton");
                 Assert.Equal("", Find(form, "num1TextBox").Text);
                 Assert.Equal("", Find(form, "num2TextBox").Text);
                 Assert.Equal("", Find(form, "resultLabel").Text);
