@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using CalculatorApp;
 using Xunit;
 
 namespace CalculatorApp.Tests
